@@ -78,6 +78,19 @@ namespace miteDex
         return;
       }
 
+      System.Collections.Generic.List<IntelHexParser.HexRecord> records;
+      try
+      {
+        // A truncated or non-hex line throws; the file is parsed before the view is cleared, so a
+        // bad file leaves the listing as it was.
+        records = IntelHexParser.ParseHexFile(sFilename);
+      }
+      catch (Exception ex)
+      {
+        MessageBox.Show("File \"" + sFilename + "\" is NOT a valid Intel hex file. Not continue process.\r\n" + ex.Message, "File NOT Valid", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        return;
+      }
+
       this.MemContent.Clear();
       MemoColor("ONE");
       this.MemContent.AppendText("Type Information :\r\n00: Data record.\r\n01: End of file (EOF).\r\n02: Extended segment address.\r\n03: Start Segment Address (Record type).\r\n04: Extended linear address.\r\n05: Start linear address record.\r\n");
@@ -86,7 +99,7 @@ namespace miteDex
       this.MemContent.AppendText("Type\tAddr\t00-01-02-03-04-05-06-07-08-09-0A-0B-0C-0D-0E-0F\t\t  Decode Data :\r\n");
       this.MemContent.AppendText("-------------------------------------------------------------------------------------------------\r\n");
 
-      foreach (var rec in IntelHexParser.ParseHexFile(sFilename))
+      foreach (var rec in records)
       {
         string sdata = System.BitConverter.ToString(rec.Data);
 

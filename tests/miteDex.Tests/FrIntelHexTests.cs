@@ -77,10 +77,12 @@ public class FrIntelHexTests : IDisposable
   }
 
   [Fact]
-  public void ReloadOfMissingFileWarnsAndKeepsContent()
+  public void ReloadOfMissingOrMalformedFileWarnsAndKeepsContent()
   {
     Click("BtnReload");
-    Assert.Equal(new[] { "File NOT Exists" }, boxes);
+    File.WriteAllText(path, ":0400100048\n");
+    Reload();
+    Assert.Equal(new[] { "File NOT Exists", "File NOT Valid" }, boxes);
     Assert.Equal("Content of file.", Content.Text);
   }
 
