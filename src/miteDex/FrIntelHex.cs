@@ -53,13 +53,15 @@ namespace miteDex
 
     private void BtnLoad_Click(object sender, EventArgs e)
     {
-      OpenFileDialog open_dlg = new OpenFileDialog();
-      open_dlg.InitialDirectory = System.Windows.Forms.Application.StartupPath;
-      open_dlg.Filter = "HEX files (*.hex)|*.hex";
-      open_dlg.Title = "Open HEX File";
+      using (OpenFileDialog open_dlg = new OpenFileDialog())
+      {
+        open_dlg.InitialDirectory = System.Windows.Forms.Application.StartupPath;
+        open_dlg.Filter = "HEX files (*.hex)|*.hex";
+        open_dlg.Title = "Open HEX File";
 
-      if (open_dlg.ShowDialog() != DialogResult.OK) { return; }
-      this.EdFilename.Text = open_dlg.FileName;
+        if (open_dlg.ShowDialog() != DialogResult.OK) { return; }
+        this.EdFilename.Text = open_dlg.FileName;
+      }
       BtnReload_Click(sender, e);
     }
 
