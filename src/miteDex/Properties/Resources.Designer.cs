@@ -24,7 +24,7 @@ namespace miteDex.Properties
       {
         if (resourceMan == null)
         {
-          ResourceManager temp = (resourceMan = new ResourceManager("miteDex.Properties.Resources", typeof(Resources).Assembly));
+          resourceMan = new ResourceManager("miteDex.Properties.Resources", typeof(Resources).Assembly);
         }
         return resourceMan;
       }
