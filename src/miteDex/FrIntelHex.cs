@@ -29,22 +29,22 @@ namespace miteDex
 
     private void CekDark_CheckedChanged(object sender, EventArgs e)
     {
-      Color clrNorm = Color.White;
-      Color clrGray = Color.Black;
+      Color clrBack = Color.White;
+      Color clrFore = Color.Black;
 
-      if (this.CekDark.Checked) { clrNorm = Color.FromArgb(34, 34, 34); clrGray = Color.White; }
+      if (this.CekDark.Checked) { clrBack = Color.FromArgb(34, 34, 34); clrFore = Color.White; }
 
-      this.BackColor = clrNorm;
-      this.ForeColor = clrGray;
+      this.BackColor = clrBack;
+      this.ForeColor = clrFore;
             
-      this.MemContent.BackColor = clrNorm;
-      this.MemContent.ForeColor = clrGray;
+      this.MemContent.BackColor = clrBack;
+      this.MemContent.ForeColor = clrFore;
 
-      this.EdFilename.BackColor = clrNorm;
-      this.EdFilename.ForeColor = clrGray;
+      this.EdFilename.BackColor = clrBack;
+      this.EdFilename.ForeColor = clrFore;
 
-      this.groupBox1.BackColor = clrNorm;
-      this.groupBox1.ForeColor = clrGray;
+      this.groupBox1.BackColor = clrBack;
+      this.groupBox1.ForeColor = clrFore;
 
       // Text colours are set per run during reload, so the content is rebuilt to pick up the new
       // theme.
