@@ -94,9 +94,9 @@ namespace miteDex
       }
 
       this.MemContent.Clear();
-      MemoColor("ONE");
+      MemoColor("LEGEND");
       this.MemContent.AppendText("Type Information :\r\n00: Data record.\r\n01: End of file (EOF).\r\n02: Extended segment address.\r\n03: Start Segment Address (Record type).\r\n04: Extended linear address.\r\n05: Start linear address record.\r\n");
-      MemoColor("TWO");
+      MemoColor("HEADER");
       this.MemContent.AppendText("-------------------------------------------------------------------------------------------------\r\n");
       this.MemContent.AppendText("Type\tAddr\t00-01-02-03-04-05-06-07-08-09-0A-0B-0C-0D-0E-0F\t\t  Decode Data :\r\n");
       this.MemContent.AppendText("-------------------------------------------------------------------------------------------------\r\n");
@@ -111,13 +111,13 @@ namespace miteDex
         int iLenCalc = Math.Max(0, iMinLength - sdata.Length);
         string sContent = sdata + new String('-', iLenCalc);
         
-        MemoColor("TRI");
+        MemoColor("TYPE");
         this.MemContent.AppendText(string.Format("{0:X2}\t", rec.RecordType));
-        MemoColor("FOR");
+        MemoColor("ADDR");
         this.MemContent.AppendText(string.Format("{0:X4}\t", rec.Address));
-        MemoColor("FIV");
+        MemoColor("DATA");
         this.MemContent.AppendText(sContent+ "\t\t"); 
-        MemoColor("SIX");
+        MemoColor("DECODE");
         this.MemContent.AppendText("[" + IntelHexParser.DecodeHexByte(rec.Data) + "]\r\n");
       }
     }
@@ -125,44 +125,44 @@ namespace miteDex
     /// <summary>
     /// An unknown tag leaves the colour black.
     /// </summary>
-    private void MemoColor(string _sdata)
+    private void MemoColor(string _sTag)
     {
       Color clSel = Color.Black;
       // A zero-length caret at the end makes SelectionColor apply to the next appended text.
       this.MemContent.SelectionStart = this.MemContent.TextLength;
       this.MemContent.SelectionLength = 0;
       
-      if (_sdata == "ONE")
+      if (_sTag == "LEGEND")
       {
         clSel = Color.Navy;
         if (this.CekDark.Checked) { clSel = Color.DeepSkyBlue; }
       }
 
-      if (_sdata == "TWO")
+      if (_sTag == "HEADER")
       {
         clSel = Color.Black;
         if (this.CekDark.Checked) { clSel = Color.White; }
       }
 
-      if (_sdata == "TRI")
+      if (_sTag == "TYPE")
       {
         clSel = Color.Navy;
         if (this.CekDark.Checked) { clSel = Color.DeepSkyBlue; }
       }
       
-      if (_sdata == "FOR")
+      if (_sTag == "ADDR")
       {
         clSel = Color.Red;
         if (this.CekDark.Checked) { clSel = Color.Salmon; }
       }
 
-      if (_sdata == "FIV")
+      if (_sTag == "DATA")
       {
         clSel = Color.DarkOrange;
         if (this.CekDark.Checked) { clSel = Color.Gold; }
       }
 
-      if (_sdata == "SIX")
+      if (_sTag == "DECODE")
       {
         clSel = Color.Green;
         if (this.CekDark.Checked) { clSel = Color.Lime; }
