@@ -192,18 +192,17 @@ namespace miteDex
 
       int index = 0;
       bool bFocus = false;
-      string sResult = _mContent.Text;
+      string sText = _mContent.Text;
       
       // Every background is reset first so highlights from a previous search disappear.
       _mContent.SelectAll();
       _mContent.SelectionBackColor = _clrBack;
       
-      while ((index = sResult.IndexOf(_sFind, index, StringComparison.OrdinalIgnoreCase)) != -1)
+      while ((index = sText.IndexOf(_sFind, index, StringComparison.OrdinalIgnoreCase)) != -1)
       {
         _mContent.Select(index, _sFind.Length);
         _mContent.SelectionBackColor = _clrFind;
        
-        // Scroll ke kata pertama yg ditemukan.
         if (!bFocus)
         {         
           bFocus = true;
